@@ -14,19 +14,19 @@ namespace OpenSim.Services.GenericDataService
         public GenericDataServiceBase(IConfigSource config)
             : base(config)
         {
-            IConfig gridConfig = config.Configs["GenericDataService"];
-            if (gridConfig == null)
+            IConfig dataConfig = config.Configs["GenericDataService"];
+            if (dataConfig == null)
             {
                 throw new Exception("No GenericDataService configuration");
             }
 
-            String dllName = gridConfig.GetString("StorageProvider", String.Empty);
+            String dllName = dataConfig.GetString("StorageProvider", String.Empty);
             if (String.IsNullOrEmpty(dllName))
             {
                 throw new Exception("No StorageProvider configured");
             }
 
-            String connString = gridConfig.GetString("ConnectionString", String.Empty);
+            String connString = dataConfig.GetString("ConnectionString", String.Empty);
 
             m_Database = LoadPlugin<IGenericData>(dllName, new Object[] { connString });
             if (m_Database == null)
